@@ -829,7 +829,7 @@ namespace CT_Admin
 			}
 		}
 
-		private string InputBox(string Prompt)
+		internal static string InputBox(string Prompt)
 		{
 			return InputBox(Prompt, "");
 		}
@@ -837,7 +837,7 @@ namespace CT_Admin
 		/// Cancelling the dialog returns DefaultResponse. In edit handlers, cancelling therefore
 		/// writes the old value back unchanged.
 		/// </summary>
-		private string InputBox(string Prompt, string DefaultResponse)
+		internal static string InputBox(string Prompt, string DefaultResponse)
 		{
 			string retv = DefaultResponse;
 			FormInputBox fb = new FormInputBox(Prompt, DefaultResponse);

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace CT_Admin
+{
+	public partial class ConfirmationDialog : Form
+	{
+		public ConfirmationDialog()
+		{
+			InitializeComponent();
+		}
+	}
+}
