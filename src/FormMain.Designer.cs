@@ -1028,6 +1028,7 @@ namespace CT_Admin
 			this.tbTest4Desc.Size = new System.Drawing.Size(561, 60);
 			this.tbTest4Desc.TabIndex = 3;
 			this.tbTest4Desc.Text = "desc3";
+			this.tbTest4Desc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbTest1Desc_KeyDown);
 			// 
 			// label23
 			// 

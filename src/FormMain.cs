@@ -1013,15 +1013,10 @@ namespace CT_Admin
 				return;
 			}
 
-			// The copy has WordWrap turned off, so GetLineFromCharIndex counts logical lines
-			// separated by line breaks rather than wrapped display lines.
-			TextBox t = new TextBox();
-			t.Multiline = true;
-			t.WordWrap = false;
-			t.Text = txt.Text;
-			t.SelectionStart = txt.SelectionStart;
-			int line = t.GetLineFromCharIndex(t.SelectionStart);
-			if (line < t.Lines.Length && t.Lines[line].Length >= 72 &&
+			// The line breaks before the caret give its logical line, so wrapped display lines
+			// are not counted.
+			int line = txt.Text.Substring(0, txt.SelectionStart).Split('\n').Length - 1;
+			if (line < txt.Lines.Length && txt.Lines[line].Length >= 72 &&
 				(e.KeyValue == 32 || e.KeyValue > 48))
 			{
 				e.SuppressKeyPress = true;
