@@ -61,7 +61,7 @@ namespace CT_Admin
 					lbSupportEmails.Items.Add(el.Attributes["email"].Value);
 					i++;
 				}
-				nudTimeout.Text = root.SelectSingleNode("tests/timeout").Attributes["value"].Value;
+				nudTimeout.Value = decimal.Parse(root.SelectSingleNode("tests/timeout").Attributes["value"].Value);
 				i = 1;
 				while ((el = (XmlElement)doc.DocumentElement.SelectSingleNode(
 					"tests/test[" + i + "]")) != null)
@@ -112,7 +112,7 @@ namespace CT_Admin
 							tbTest2Name.Text = el.Attributes["title"].Value;
 							tbTest2Desc.Text = el.SelectSingleNode("desc").InnerText.
 								Replace("\n", "\r\n");
-							nudPingCount.Text = el.SelectSingleNode("ping_count").Attributes["value"].Value;
+							nudPingCount.Value = decimal.Parse(el.SelectSingleNode("ping_count").Attributes["value"].Value);
 							// A mode value that matches none of these cases leaves the combo box
 							// selection unchanged.
 							switch (el.SelectSingleNode("mode").Attributes["value"].Value)
@@ -150,8 +150,8 @@ namespace CT_Admin
 							tbPortsCommon.Text = el.SelectSingleNode("ports").Attributes["common"].Value;
 							tbPortsOther.Text = el.SelectSingleNode("ports").Attributes["other"].Value;
 							tbPortWorking.Text = el.SelectSingleNode("ports").Attributes["work"].Value;
-							nudSpeedTestDataSize.Text = el.SelectSingleNode("speed_test").Attributes["datasize"].Value;
-							nudSendReceiveTimeout.Text = el.SelectSingleNode("send-receive_timeout").Attributes["value"].Value;
+							nudSpeedTestDataSize.Value = decimal.Parse(el.SelectSingleNode("speed_test").Attributes["datasize"].Value);
+							nudSendReceiveTimeout.Value = decimal.Parse(el.SelectSingleNode("send-receive_timeout").Attributes["value"].Value);
 							break;
 						case "FTP-speed":
 							tbTest4Name.Text = el.Attributes["title"].Value;
@@ -825,7 +825,7 @@ namespace CT_Admin
 		{
 			if (CheckAllFilled(true) == true)
 			{
-				SaveXMLConfig(AppDir + "\\data\\bbtest.xml", true);
+				SaveXMLConfig(AppDir + "\\Data\\BBTest.xml", true);
 			}
 		}
 
@@ -954,7 +954,7 @@ namespace CT_Admin
 					// The client test program is copied over any existing target, because
 					// overwrite is true. The settings are then appended to the copy, and the
 					// template executable in data is never modified.
-					System.IO.File.Copy(AppDir+"\\data\\clientTest.exe", saveFileDialog.FileName, true);
+					System.IO.File.Copy(AppDir+"\\Data\\clientTest.exe", saveFileDialog.FileName, true);
 					// Append mode opens the stream already positioned at the end of the copied
 					// executable, so the payload lands after the program bytes.
 					FileStream f = new FileStream(saveFileDialog.FileName, FileMode.Append, 
@@ -963,14 +963,14 @@ namespace CT_Admin
 					// encoded in place and read back whole. The temporary file is deleted only
 					// when every step succeeds; any exception leaves it behind and shows the
 					// message box.
-					if (SaveXMLConfig(AppDir+"\\data\\tmp.xml", false) == false)
+					if (SaveXMLConfig(AppDir+"\\Data\\tmp.xml", false) == false)
 					{
 						throw new Exception(LastError);
 					}
 					// EncodeTextFile must rewrite tmp.xml before it is opened for reading.
 					// Otherwise the plain XML would be appended instead of the encoded form.
-					EncodeDecode.EncodeTextFile(AppDir + "\\data\\tmp.xml");
-					FileStream xInFile = new FileStream(AppDir + "\\data\\tmp.xml", FileMode.Open, FileAccess.Read, FileShare.None);
+					EncodeDecode.EncodeTextFile(AppDir + "\\Data\\tmp.xml");
+					FileStream xInFile = new FileStream(AppDir + "\\Data\\tmp.xml", FileMode.Open, FileAccess.Read, FileShare.None);
 					byte[] xmldata = new byte [xInFile.Length];
 					// The whole file is read in one call. The (int) cast limits this to files
 					// under 2 GB.
@@ -990,7 +990,7 @@ namespace CT_Admin
 					xInFile.Close();
 					f.Close();
 
-					System.IO.File.Delete(AppDir + "\\data\\tmp.xml");
+					System.IO.File.Delete(AppDir + "\\Data\\tmp.xml");
 				}
 				catch (Exception ex)
 				{

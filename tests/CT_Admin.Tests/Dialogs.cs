@@ -67,7 +67,9 @@ namespace CT_Admin.Tests
 
 		public static T Field<T>(object Owner, string Name)
 		{
-			return (T)Owner.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Owner);
+			Type t = Owner.GetType();
+			while (t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null) t = t.BaseType;
+			return (T)t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Owner);
 		}
 
 		public void Dispose()
