@@ -99,9 +99,9 @@ namespace CT_Admin.Tests
 			return Answers.Field<T>(Form, Name);
 		}
 
-		public void Handler(string Name, EventArgs e = null)
+		public void Handler(string Name)
 		{
-			typeof(FormMain).GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, e ?? EventArgs.Empty });
+			typeof(FormMain).GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, EventArgs.Empty });
 		}
 
 		public void Dispose()
