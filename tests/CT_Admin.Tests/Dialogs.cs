@@ -67,9 +67,18 @@ namespace CT_Admin.Tests
 
 		public static T Field<T>(object Owner, string Name)
 		{
-			Type t = Owner.GetType();
-			while (t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null) t = t.BaseType;
-			return (T)t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Owner);
+			FieldInfo field = null;
+			for (Type t = Owner.GetType(); field == null; t = t.BaseType)
+				field = t.GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+			return (T)field.GetValue(Owner);
+		}
+
+		/// <summary>
+		/// Raises a control's event through its protected On... method, as the control would.
+		/// </summary>
+		public static void Raise(Control Target, string Method, EventArgs e)
+		{
+			typeof(Control).GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { e });
 		}
 
 		public void Dispose()
@@ -97,6 +106,15 @@ namespace CT_Admin.Tests
 		public T Field<T>(string Name)
 		{
 			return Answers.Field<T>(Form, Name);
+		}
+
+		/// <summary>
+		/// The hosts list, a row each: host, HTTP and HTTPS columns.
+		/// </summary>
+		public string[] Hosts()
+		{
+			return Field<ListView>("lvHostToCheck").Items.Cast<ListViewItem>().Select(i =>
+				string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(u => u.Text))).ToArray();
 		}
 
 		public void Handler(string Name)

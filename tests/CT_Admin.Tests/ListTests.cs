@@ -69,8 +69,6 @@ namespace CT_Admin.Tests
 			using (Started s = new Started())
 			{
 				ListView list = s.Field<ListView>("lvHostToCheck");
-				Func<string[]> rows = () => list.Items.Cast<ListViewItem>().Select(i =>
-					string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(u => u.Text))).ToArray();
 				string opened = null;
 				using (new Answers(
 					Answers.Click("OK", f => { ((FormSite)f).tbHost.Text = "new.vendor.example"; ((FormSite)f).cbHTTP.Checked = true; }),
@@ -87,13 +85,12 @@ namespace CT_Admin.Tests
 					s.Handler("btnAddHost_Click");
 					s.Field<TabControl>("tabControl1").SelectedTab = s.Field<TabPage>("tabPage3");
 					list.Items[1].Selected = true;
-					typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-						.Invoke(list, new object[] { EventArgs.Empty });
+					Answers.Raise(list, "OnDoubleClick", EventArgs.Empty);
 					Assert.Equal("secure.vendor.example False True", opened);
-					Assert.Equal(new[] { "www.vendor.example yes yes", "plain.vendor.example yes no", "new.vendor.example yes no" }, rows());
+					Assert.Equal(new[] { "www.vendor.example yes yes", "plain.vendor.example yes no", "new.vendor.example yes no" }, s.Hosts());
 					s.Handler("btnDeleteHost_Click");
 				}
-				Assert.Equal(new[] { "www.vendor.example yes yes", "new.vendor.example yes no" }, rows());
+				Assert.Equal(new[] { "www.vendor.example yes yes", "new.vendor.example yes no" }, s.Hosts());
 			}
 		}
 
@@ -107,15 +104,14 @@ namespace CT_Admin.Tests
 				{
 					FormFiles files = (FormFiles)f;
 					opened = Items(files.lbFiles);
-					Func<string, Button> button = t => Answers.Controls<Button>(files).First(b => b.Text.Replace("&", "") == t);
 					using (new Answers(Type(""), Type("extra.dll"), Type("renamed.dll"), Answers.Click("OK")))
 					{
-						button("Add").PerformClick();
-						button("Add").PerformClick();
+						Answers.Click("Add")(files);
+						Answers.Click("Add")(files);
 						files.lbFiles.SelectedIndex = 0;
-						button("Edit").PerformClick();
+						Answers.Click("Edit")(files);
 						files.lbFiles.SelectedIndex = 1;
-						button("Delete").PerformClick();
+						Answers.Click("Delete")(files);
 					}
 				};
 				using (new Answers(Answers.Click("Cancel", edit), Answers.Click("OK", edit)))

@@ -16,9 +16,7 @@ namespace CT_Admin.Tests
 			{
 				Assert.Equal(new[] { "admin@vendor.example", "support@vendor.example" },
 					s.Field<ListBox>("lbSupportEmails").Items.Cast<string>());
-				Assert.Equal(new[] { "www.vendor.example yes yes", "secure.vendor.example no yes" },
-					s.Field<ListView>("lvHostToCheck").Items.Cast<ListViewItem>().Select(i =>
-						string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(u => u.Text))));
+				Assert.Equal(new[] { "www.vendor.example yes yes", "secure.vendor.example no yes" }, s.Hosts());
 				CheckedListBox servers = s.Field<CheckedListBox>("clbFTPservers");
 				Assert.Equal(new[] { "user:password@ftp.vendor.example" }, servers.Items.Cast<string>());
 				Assert.Equal(new[] { "user:password@ftp.vendor.example" }, servers.CheckedItems.Cast<string>());

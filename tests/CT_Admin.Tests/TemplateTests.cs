@@ -40,8 +40,7 @@ namespace CT_Admin.Tests
 					Assert.Equal(new[] { "admin@vendor.example", "new@vendor.example", "support@vendor.example" },
 						next.Field<ListBox>("lbSupportEmails").Items.Cast<string>());
 					Assert.Equal(new[] { "www.vendor.example yes yes", "secure.vendor.example no yes", "new.vendor.example yes no" },
-						next.Field<ListView>("lvHostToCheck").Items.Cast<ListViewItem>().Select(i =>
-							string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(u => u.Text))));
+						next.Hosts());
 					Assert.Equal(new[] { "client.dll", "network.dll", "extra.dll" }, next.Field<string[]>("ReqModules").Where(m => m != null));
 					CheckedListBox servers = next.Field<CheckedListBox>("clbFTPservers");
 					Assert.Equal(new[] { "user:password@ftp.vendor.example", "ftp.new.example" }, servers.Items.Cast<string>());

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 using Xunit;
@@ -8,16 +7,11 @@ namespace CT_Admin.Tests
 {
 	public class TypingTests
 	{
-		private static void Raise(Control Box, string Method, EventArgs e)
-		{
-			typeof(Control).GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { e });
-		}
-
 		private static bool Refused(TextBox Box, string Text, char Key)
 		{
 			Box.Text = Text;
 			KeyPressEventArgs e = new KeyPressEventArgs(Key);
-			Raise(Box, "OnKeyPress", e);
+			Answers.Raise(Box, "OnKeyPress", e);
 			return e.Handled;
 		}
 
@@ -26,7 +20,7 @@ namespace CT_Admin.Tests
 			Box.Text = Text;
 			Box.SelectionStart = Text.Length;
 			KeyEventArgs e = new KeyEventArgs(Key);
-			Raise(Box, "OnKeyDown", e);
+			Answers.Raise(Box, "OnKeyDown", e);
 			return e.SuppressKeyPress;
 		}
 
