@@ -230,8 +230,8 @@ namespace CT_Admin
 		}
 
 		/// <summary>
-		/// FileMode.Create truncates an existing file. Only IOException is reported here. The XML
-		/// writer's own failures come back as false, with the message in LastError.
+		/// FileMode.Create truncates an existing file. A failure to write the file, or of the XML
+		/// writer, comes back as false, with the message in LastError.
 		/// </summary>
 		private bool SaveXMLConfig(string fn, bool template)
 		{
@@ -242,9 +242,10 @@ namespace CT_Admin
 				retv = SaveXMLConfig(fs, template);
 				fs.Close();
 			}
-			catch (IOException e)
+			catch (Exception e)
 			{
-				MessageBox.Show("Can't write configuration template file\r\nError: "+e.Message);
+				LastError = e.Message;
+				retv = false;
 			}
 			return retv;
 		}
@@ -825,7 +826,10 @@ namespace CT_Admin
 		{
 			if (CheckAllFilled(true) == true)
 			{
-				SaveXMLConfig(AppDir + "\\Data\\BBTest.xml", true);
+				if (SaveXMLConfig(AppDir + "\\Data\\BBTest.xml", true) == false)
+				{
+					MessageBox.Show("Can't write configuration template file\r\nError: "+LastError);
+				}
 			}
 		}
 
@@ -949,6 +953,8 @@ namespace CT_Admin
 			saveFileDialog.FileName = "BBCT.exe";
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
+				FileStream f = null;
+				FileStream xInFile = null;
 				try
 				{
 					// The client test program is copied over any existing target, because
@@ -957,7 +963,7 @@ namespace CT_Admin
 					System.IO.File.Copy(AppDir+"\\Data\\clientTest.exe", saveFileDialog.FileName, true);
 					// Append mode opens the stream already positioned at the end of the copied
 					// executable, so the payload lands after the program bytes.
-					FileStream f = new FileStream(saveFileDialog.FileName, FileMode.Append, 
+					f = new FileStream(saveFileDialog.FileName, FileMode.Append, 
 						FileAccess.Write, FileShare.Read);
 					// The settings are written as a non-template to data\tmp.xml. They are then
 					// encoded in place and read back whole. The temporary file is deleted only
@@ -970,7 +976,7 @@ namespace CT_Admin
 					// EncodeTextFile must rewrite tmp.xml before it is opened for reading.
 					// Otherwise the plain XML would be appended instead of the encoded form.
 					EncodeDecode.EncodeTextFile(AppDir + "\\Data\\tmp.xml");
-					FileStream xInFile = new FileStream(AppDir + "\\Data\\tmp.xml", FileMode.Open, FileAccess.Read, FileShare.None);
+					xInFile = new FileStream(AppDir + "\\Data\\tmp.xml", FileMode.Open, FileAccess.Read, FileShare.None);
 					byte[] xmldata = new byte [xInFile.Length];
 					// The whole file is read in one call. The (int) cast limits this to files
 					// under 2 GB.
@@ -994,6 +1000,8 @@ namespace CT_Admin
 				}
 				catch (Exception ex)
 				{
+					if (xInFile != null) xInFile.Close();
+					if (f != null) f.Close();
 					MessageBox.Show("Can't create client test program: \r\n" + ex.Message, "Warning!!");
 				}
 			}
@@ -1102,9 +1110,13 @@ namespace CT_Admin
 			{
 				FormFTPserver f = new FormFTPserver();
 
-				char[] splitChars = new char[] { ':', '@' };
 				string str = clbFTPservers.SelectedItem.ToString();
-				string[] result = str.Split(splitChars);
+				// The host follows the last '@' and the password the first ':' before it, so a
+				// password may hold ':' or '@' and a host may carry a port.
+				int at = str.LastIndexOf('@');
+				List<string> parts = new List<string>((at == -1) ? new string[0] : str.Substring(0, at).Split(new char[] { ':' }, 2));
+				parts.Add(str.Substring(at + 1));
+				string[] result = parts.ToArray();
 				// Three parts mean user, password and host. Two parts mean user and host. One part
 				// is a bare host.
 				if (result.Length > 2)

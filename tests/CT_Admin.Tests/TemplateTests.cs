@@ -71,8 +71,7 @@ namespace CT_Admin.Tests
 		public void CreateGluesTheEncodedSettingsToACopyOfTheClientProgram()
 		{
 			string target = Path.Combine(Path.GetTempPath(), "BBCT-" + Guid.NewGuid().ToString("N") + ".exe");
-			Action<Form> save = Answers.Click("Save", f =>
-				Answers.Field<ComboBox>(Answers.Field<object>(f, "owner"), "fileNameComboBox").Text = target);
+			Action<Form> save = SaveAs(target);
 			try
 			{
 				using (Started s = new Started())
@@ -120,6 +119,63 @@ namespace CT_Admin.Tests
 			{
 				File.Delete(target);
 			}
+		}
+
+		[Fact]
+		public void SaveAsDefaultThatCannotWriteTheTemplateSaysSo()
+		{
+			using (Started s = new Started())
+			{
+				File.Delete(Started.Template);
+				Directory.CreateDirectory(Started.Template);
+				try
+				{
+					using (Answers a = new Answers(Answers.Click("OK")))
+					{
+						s.Handler("btnUpdateTemplate_Click");
+						Assert.StartsWith("Can't write configuration template file", Assert.Single(a.Seen));
+					}
+				}
+				finally
+				{
+					Directory.Delete(Started.Template);
+				}
+			}
+		}
+
+		[Fact]
+		public void CreateStopsWhenTheSettingsFileIsInUse()
+		{
+			string target = Path.Combine(Path.GetTempPath(), "BBCT-" + Guid.NewGuid().ToString("N") + ".exe");
+			string tmp = Path.Combine(DataDir, "tmp.xml");
+			File.WriteAllText(tmp, "stale");
+			try
+			{
+				using (new FileStream(tmp, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				using (Started s = new Started())
+				using (Answers a = new Answers(Answers.Click("OK"), SaveAs(target), Answers.Click("OK")))
+				{
+					s.Field<TextBox>("tbUserName").Text = "Ann";
+					s.Field<TextBox>("tbUserEMail").Text = "ann@customer.example";
+					s.Handler("btnCreateTest_Click");
+					Assert.Equal(3, a.Seen.Count);
+					Assert.StartsWith("Can't create client test program", a.Seen[2]);
+				}
+			}
+			finally
+			{
+				File.Delete(tmp);
+				File.Delete(target);
+			}
+		}
+
+		/// <summary>
+		/// An answer to the save dialog: the file name is typed in and Save clicked.
+		/// </summary>
+		private static Action<Form> SaveAs(string Target)
+		{
+			return Answers.Click("Save", f =>
+				Answers.Field<ComboBox>(Answers.Field<object>(f, "owner"), "fileNameComboBox").Text = Target);
 		}
 
 		[Fact]
