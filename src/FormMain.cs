@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
-using CT_Admin;
-
 namespace CT_Admin
 {
 	public partial class FormMain : Form
@@ -256,9 +254,6 @@ namespace CT_Admin
 
 			try
 			{
-				XmlWriterSettings sett = new XmlWriterSettings();
-				sett.Indent = true;
-				sett.IndentChars = "\t";
 				// With a null encoding the writer produces UTF-8, which matches the processing
 				// instruction written by hand on the next line.
 				XmlTextWriter tw = new XmlTextWriter(fn, null);
