@@ -248,7 +248,7 @@ namespace CT_Admin
 			return retv;
 		}
 
-		private bool SaveXMLConfig(Stream fn, bool template)
+		private bool SaveXMLConfig(Stream fs, bool template)
 		{
 			bool retv = true;
 
@@ -256,7 +256,7 @@ namespace CT_Admin
 			{
 				// With a null encoding the writer produces UTF-8, which matches the processing
 				// instruction written by hand on the next line.
-				XmlTextWriter tw = new XmlTextWriter(fn, null);
+				XmlTextWriter tw = new XmlTextWriter(fs, null);
 				tw.Formatting = Formatting.Indented;
 				tw.WriteProcessingInstruction("xml", "version=\"1.0\" encoding=\"utf-8\"");
 				tw.WriteStartElement("bbtest_configuration");
@@ -976,18 +976,18 @@ namespace CT_Admin
 					// The whole file is read in one call. The (int) cast limits this to files
 					// under 2 GB.
 					xInFile.Read(xmldata, 0, (int)xInFile.Length);
-					BinaryWriter bw2 = new BinaryWriter(f);
-					bw2.Seek(0, SeekOrigin.End);
-					bw2.Write(xmldata);
+					BinaryWriter bw = new BinaryWriter(f);
+					bw.Seek(0, SeekOrigin.End);
+					bw.Write(xmldata);
 					// Imprint
-					bw2.Write((byte)10);
+					bw.Write((byte)10);
 					// The stored length counts the encoded XML plus the byte 10 written just
 					// before it. For example, a 2000-byte encoded file stores 2001. The cast binds
 					// to xInFile.Length before the +1, so the sum is done as uint.
-					bw2.Write((uint)xInFile.Length+1);
-					bw2.Write("Glued XML file\0".ToCharArray());
+					bw.Write((uint)xInFile.Length+1);
+					bw.Write("Glued XML file\0".ToCharArray());
 
-					bw2.Flush();
+					bw.Flush();
 					xInFile.Close();
 					f.Close();
 
