@@ -175,7 +175,7 @@ namespace CT_Admin
 								"servers/server[" + j + "]")) != null)
 							{
 								clbFTPservers.Items.Add(el2.Attributes["value"].Value,
-									(el2.Attributes["selected"].Value=="1")?true:false);
+									el2.Attributes["selected"].Value=="1");
 								j++;
 							}
 							
@@ -184,7 +184,7 @@ namespace CT_Admin
 								"files/file[" + j + "]")) != null)
 							{
 								clbFTPfiles.Items.Add(el2.Attributes["value"].Value,
-									(el2.Attributes["selected"].Value=="1")?true:false);
+									el2.Attributes["selected"].Value=="1");
 								j++;
 							}
 							break;
@@ -210,14 +210,14 @@ namespace CT_Admin
 		/// </summary>
 		private void tbPortsCommon_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if ("0123456789-,".IndexOfAny(e.KeyChar.ToString().ToCharArray()) == -1 && e.KeyChar > 32)
+			if ("0123456789-,".IndexOf(e.KeyChar) == -1 && e.KeyChar > 32)
 				e.Handled = true;
 			else
 			{
 				string str = (sender as TextBox).Text;
 				// Right after a ',' or '-', only a digit may follow. For example, "80," then '-'
 				// is refused.
-				if ((str.EndsWith(",")==true || str.EndsWith("-")==true) && ("0123456789".IndexOfAny(e.KeyChar.ToString().ToCharArray()) == -1 && e.KeyChar > 32))
+				if ((str.EndsWith(",")==true || str.EndsWith("-")==true) && ("0123456789".IndexOf(e.KeyChar) == -1 && e.KeyChar > 32))
 				{
 					e.Handled = true;
 				}
