@@ -1004,13 +1004,13 @@ namespace CT_Admin
 
 		/// <summary>
 		/// This handler is shared by the description boxes. It limits typing to 4 lines and 72
-		/// characters per line. Enter (13) is blocked once 4 lines exist. Space and key values
-		/// above 48 are blocked on a line that is already 72 characters long.
+		/// characters per line. Enter is blocked once 4 lines exist. Space and key values
+		/// above D0 are blocked on a line that is already 72 characters long.
 		/// </summary>
 		private void tbTest1Desc_KeyDown(object sender, KeyEventArgs e)
 		{
 			TextBox txt = (TextBox)sender;
-			if ((txt.Lines.Length >= 4) && (e.KeyValue == 13))
+			if ((txt.Lines.Length >= 4) && (e.KeyValue == (int)Keys.Enter))
 			{
 				e.SuppressKeyPress = true;
 				return;
@@ -1020,7 +1020,7 @@ namespace CT_Admin
 			// are not counted.
 			int line = txt.Text.Substring(0, txt.SelectionStart).Split('\n').Length - 1;
 			if (line < txt.Lines.Length && txt.Lines[line].Length >= 72 &&
-				(e.KeyValue == 32 || e.KeyValue > 48))
+				(e.KeyValue == (int)Keys.Space || e.KeyValue > (int)Keys.D0))
 			{
 				e.SuppressKeyPress = true;
 				return;
@@ -1047,7 +1047,7 @@ namespace CT_Admin
 				{
 					ReqModules[i] = fm.lbFiles.Items[i].ToString();
 				}
-				for (int i = fm.lbFiles.Items.Count; i < 100; i++)
+				for (int i = fm.lbFiles.Items.Count; i < ReqModules.Length; i++)
 				{
 					ReqModules[i] = null;
 				}
